@@ -1,0 +1,10 @@
+using bravatia.cppcli.attributes.i;
+using bravatia.cppcli.attributes.c;
+using bravatia.cppcli.attributes.o;
+using bravatia.cppcli.attributes.f;
+using bravatia.cppcli.attributes.g;
+using bravatia.cppcli.attributes.d;
+using bravatia.cppcli.attributes.l;
+using bravatia.cppcli.attributes.j;
+using bravatia.cppcli.attributes.k;
+using bravatia.cppcli.attributes.m;
